@@ -22,15 +22,15 @@ public class Tests{
 	[Fact]
 	public void P1MovesWithWAndS(){
 		P1 bat = new P1();
-		Assert.Equal(0.4f, Frame(bat, bat.Update, "w", "up"), 4);
-		Assert.Equal(0f, Frame(bat, bat.Update, "s", "down"), 4);
+		Assert.Equal(0.4f, Frame(bat, bat.Update, "w"), 4);
+		Assert.Equal(0f, Frame(bat, bat.Update, "s"), 4);
 	}
 
 	[Fact]
 	public void P2MovesWithTheArrows(){
 		P2 bat = new P2();
-		Assert.Equal(-0.4f, Frame(bat, bat.Update, "down", "s"), 4);
-		Assert.Equal(0f, Frame(bat, bat.Update, "up", "w"), 4);
+		Assert.Equal(-0.4f, Frame(bat, bat.Update, "down"), 4);
+		Assert.Equal(0f, Frame(bat, bat.Update, "up"), 4);
 	}
 
 	[Fact]
