@@ -11,7 +11,7 @@ public class PallonOhjaus : MonoBehaviour{
 		((Component)this).rigidbody.freezeRotation = true; 
 		// The ball waits three seconds before the launch force, giving players time to get ready.
 		yield return new WaitForSeconds(3); 
-		((Component)this).rigidbody.AddForce(Random.Range(6, 8), Random.Range(-4, -3), 0); 
+		((Component)this).rigidbody.AddForce(Random.Range(6, 8), Random.Range(-4, -2), 0); 
 	} 
 	 
 	/* Update is called once per frame. */ 

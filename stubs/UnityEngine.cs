@@ -61,9 +61,8 @@ namespace UnityEngine{
 	}
 
 	public static class Random{
-		static System.Random random = new();
 		public static int Range(int min, int max){
-			return random.Next(min, max);
+			return System.Random.Shared.Next(min, max);
 		}
 	}
 

@@ -42,7 +42,10 @@ public class Tests{
 		Assert.Equal(new WaitForSeconds(3), serve.Current);
 		serve.MoveNext();
 		Assert.InRange(ball.rigidbody.velocity.x, 6, 7);
-		Assert.Equal(-4f, ball.rigidbody.velocity.y);
+		// 21 serves, not all at -4.
+		for(int i = 0; i < 20; i++)
+			for(serve = ball.Start(); serve.MoveNext();){}
+		Assert.InRange(ball.rigidbody.velocity.y, -83, -63);
 	}
 
 	[Fact]
