@@ -12,9 +12,9 @@ public class P1 : MonoBehaviour{
 	public virtual void Update(){ 
 		// Moves 20 units per second whatever the frame rate; at 50 fps that is 0.4 units a frame.
 		if (Input.GetKey("w")) 
-			((Component)this).transform.Translate(0, 20 * Time.deltaTime, 0); 
+			transform.Translate(0, 20 * Time.deltaTime, 0); 
 		if (Input.GetKey("s")) 
-			((Component)this).transform.Translate(0, -20 * Time.deltaTime, 0); 
+			transform.Translate(0, -20 * Time.deltaTime, 0); 
 	} 
 	 
 	public virtual void Main(){} 

@@ -12,9 +12,9 @@ public class P2 : MonoBehaviour{
 	public virtual void Update(){ 
 		// Same 20 units per second as the other bat, so neither player is faster.
 		if(Input.GetKey("up")) 
-			((Component)this).transform.Translate(0, 20 * Time.deltaTime, 0); 
+			transform.Translate(0, 20 * Time.deltaTime, 0); 
 		if(Input.GetKey("down")) 
-			((Component)this).transform.Translate(0, -20 * Time.deltaTime, 0); 
+			transform.Translate(0, -20 * Time.deltaTime, 0); 
 	} 
 	 
 	public virtual void Main(){} 

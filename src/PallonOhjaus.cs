@@ -8,23 +8,23 @@ public class PallonOhjaus : MonoBehaviour{
 	public PallonOhjaus(){} 
 	/* Use this for initialization. */ 
 	public virtual IEnumerator Start(){ 
-		((Component)this).rigidbody.freezeRotation = true; 
+		rigidbody.freezeRotation = true; 
 		// The ball waits three seconds before the launch force, giving players time to get ready.
 		yield return new WaitForSeconds(3); 
-		((Component)this).rigidbody.AddForce(Random.Range(6, 8), Random.Range(-4, -2), 0); 
+		rigidbody.AddForce(Random.Range(6, 8), Random.Range(-4, -2), 0); 
 	} 
 	 
 	/* Update is called once per frame. */ 
 	public virtual void Update(){ 
 		// Pinning z to zero every frame keeps the ball in the play plane after collisions.
 		float temp = 0; 
-		Vector3 temp4 = ((Component)this).transform.position; 
+		Vector3 temp4 = transform.position; 
 		temp4.z = temp; 
-		((Component)this).transform.position = temp4; 
+		transform.position = temp4; 
 	} 
  
 	public virtual void OnCollisionEnter(Collision other){ 
-		((Component)this).audio.PlayOneShot(BeepSound); 
+		audio.PlayOneShot(BeepSound); 
 	} 
 	 
 	public virtual void Main(){} 

@@ -20,9 +20,9 @@ public class Pisteet : MonoBehaviour{
 	} 
 	 
 	public virtual void OnGUI(){ 
-		GUI.Box(new Rect(10, 10, 90, 30), RuntimeServices.op_Addition("Pelaaja 1:  ", (object)pisteet1)); 
+		GUI.Box(new Rect(10, 10, 90, 30), RuntimeServices.op_Addition("Pelaaja 1:  ", pisteet1)); 
 		// Right box sits 100 pixels from the screen edge, mirroring the left one.
-		GUI.Box(new Rect(Screen.width - 100, 10, 90, 30), RuntimeServices.op_Addition("Pelaaja2:  ", (object)pisteet2)); 
+		GUI.Box(new Rect(Screen.width - 100, 10, 90, 30), RuntimeServices.op_Addition("Pelaaja2:  ", pisteet2)); 
 	} 
 	 
 	/* Update is called once per frame.*/ 
