@@ -17,10 +17,9 @@ public class PallonOhjaus : MonoBehaviour{
 	/* Update is called once per frame. */ 
 	public virtual void Update(){ 
 		// Pinning z to zero every frame keeps the ball in the play plane after collisions.
-		float temp = 0; 
-		Vector3 temp4 = transform.position; 
-		temp4.z = temp; 
-		transform.position = temp4; 
+		Vector3 position = transform.position; 
+		position.z = 0; 
+		transform.position = position; 
 	} 
  
 	public virtual void OnCollisionEnter(Collision other){ 
